@@ -125,8 +125,9 @@ public class GSFProtocolTests
     Assert.Equal(600ul, otl.idle_timeout_sec);
 
     otl.connection_mode = ConnectionMode.MSSQL_2008_ODBC;
-    Assert.Equal(new byte[] { 0x0A, 0x01, 0x78, 0x10, 0x07 }, Write(otl));
-    Assert.Equal(ConnectionMode.MSSQL_2008_ODBC, Read<OTLConnectPoolConfig>(0x0A, 0x01, 0x78, 0x10, 0x07).connection_mode);
+    byte[] mssql2008 = { 0x0A, 0x01, 0x78, 0x10, 0x07 };
+    Assert.Equal(mssql2008, Write(otl));
+    Assert.Equal(ConnectionMode.MSSQL_2008_ODBC, Read<OTLConnectPoolConfig>(mssql2008).connection_mode);
 
     // ip "h", port 6379 (EB 31), timeout 1
     var redis = Read<HiredisConnectPoolConfig>(0x0A, 0x01, 0x68, 0x10, 0xEB, 0x31, 0x18, 0x01);
