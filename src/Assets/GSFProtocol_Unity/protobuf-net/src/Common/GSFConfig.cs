@@ -27,32 +27,32 @@ namespace marble.gsf.constant
       get { return _threadPoolCount; }
       set { _threadPoolCount = value; }
     }
-    private int _idle_timer_interval_sec = (int)10;
-    [global::System.ComponentModel.DefaultValue((int)10)]
+    private int _idle_timer_interval_sec = 10;
+    [global::System.ComponentModel.DefaultValue(10)]
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"idle_timer_interval_sec", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int idle_timer_interval_sec
     {
       get { return _idle_timer_interval_sec; }
       set { _idle_timer_interval_sec = value; }
     }
-    private int _idle_timeout_sec = (int)60;
-    [global::System.ComponentModel.DefaultValue((int)60)]
+    private int _idle_timeout_sec = 60;
+    [global::System.ComponentModel.DefaultValue(60)]
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"idle_timeout_sec", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int idle_timeout_sec
     {
       get { return _idle_timeout_sec; }
       set { _idle_timeout_sec = value; }
     }
-    private int _ghost_timeout_sec = (int)70;
-    [global::System.ComponentModel.DefaultValue((int)70)]
+    private int _ghost_timeout_sec = 70;
+    [global::System.ComponentModel.DefaultValue(70)]
     [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"ghost_timeout_sec", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int ghost_timeout_sec
     {
       get { return _ghost_timeout_sec; }
       set { _ghost_timeout_sec = value; }
     }
-    private int _max_send_queue_size = (int)10;
-    [global::System.ComponentModel.DefaultValue((int)10)]
+    private int _max_send_queue_size = 10;
+    [global::System.ComponentModel.DefaultValue(10)]
     [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"max_send_queue_size", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int max_send_queue_size
     {
@@ -240,7 +240,7 @@ namespace marble.gsf.constant
       get { return _commit_mode; }
       set { _commit_mode = value; }
     }
-    private uint _min_connections = (uint)5;
+    private uint _min_connections = 5;
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"min_connections", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue((uint)5)]
     public uint min_connections
@@ -248,7 +248,7 @@ namespace marble.gsf.constant
       get { return _min_connections; }
       set { _min_connections = value; }
     }
-    private uint _max_connections = (uint)50;
+    private uint _max_connections = 50;
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"max_connections", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue((uint)50)]
     public uint max_connections
@@ -256,7 +256,7 @@ namespace marble.gsf.constant
       get { return _max_connections; }
       set { _max_connections = value; }
     }
-    private ulong _idle_timer_interval_sec = (ulong)60;
+    private ulong _idle_timer_interval_sec = 60;
     [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"idle_timer_interval_sec", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue((ulong)60)]
     public ulong idle_timer_interval_sec
@@ -264,7 +264,7 @@ namespace marble.gsf.constant
       get { return _idle_timer_interval_sec; }
       set { _idle_timer_interval_sec = value; }
     }
-    private ulong _idle_timeout_sec = (ulong)600;
+    private ulong _idle_timeout_sec = 600;
     [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"idle_timeout_sec", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue((ulong)600)]
     public ulong idle_timeout_sec
@@ -331,7 +331,7 @@ namespace marble.gsf.constant
       get { return _timeout; }
       set { _timeout = value; }
     }
-    private uint _min_connections = (uint)5;
+    private uint _min_connections = 5;
     [global::System.ComponentModel.DefaultValue((uint)5)]
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"min_connections", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public uint min_connections
@@ -339,7 +339,7 @@ namespace marble.gsf.constant
       get { return _min_connections; }
       set { _min_connections = value; }
     }
-    private uint _max_connections = (uint)50;
+    private uint _max_connections = 50;
     [global::System.ComponentModel.DefaultValue((uint)50)]
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"max_connections", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public uint max_connections
